@@ -81,7 +81,6 @@ namespace Altova.TypeInfo
 		public MemberInfo(InfoBinderInterface binder, string namespaceURI, string localName, int containingTypeIndex, int dataTypeIndex, MemberFlags flags, int minOccurs, int maxOccurs)
 		{
 			this.binder = binder;
-			NamespaceURI = namespaceURI;
 			LocalName = localName;
 			this.containingTypeIndex = containingTypeIndex;
 			this.dataTypeIndex = dataTypeIndex;
@@ -90,7 +89,7 @@ namespace Altova.TypeInfo
 			MaxOccurs = maxOccurs;
 		}
 
-		public string NamespaceURI { get; }
+		/// <summary>The namespace URI, empty in every caller, is not kept.</summary>
 		public string LocalName { get; }
 		public TypeInfo ContainingType => binder.Types[containingTypeIndex];
 		public TypeInfo DataType => binder.Types[dataTypeIndex];

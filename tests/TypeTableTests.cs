@@ -61,8 +61,7 @@ namespace CentralError.Tests
 		[Fact]
 		public void EachMemberConstantPointsAtTheMemberItNames()
 		{
-			var fields = typeof(CentralError_TypeInfo).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static);
-			var memberFields = fields.Where(f => f.Name.StartsWith("_altova_mi_")).ToArray();
+			var memberFields = typeof(CentralError_TypeInfo).GetFields().Where(f => f.Name.StartsWith("_altova_mi_")).ToArray();
 			Assert.Equal(binder.Members.Length, memberFields.Length);
 			foreach (var field in memberFields)
 			{
@@ -70,7 +69,7 @@ namespace CentralError.Tests
 				string typeField = field.Name[..last].Replace("_altova_mi_", "_altova_ti_"), name = field.Name[(last + "_altova_".Length)..];
 				MemberInfo member = binder.Members[(int)field.GetValue(null)];
 				Assert.Equal(name == "unnamed" ? "" : name.TrimEnd('2'), member.LocalName);
-				Assert.Same(binder.Types[(int)fields.Single(f => f.Name == typeField).GetValue(null)], member.ContainingType);
+				Assert.Same(binder.Types[(int)typeof(CentralError_TypeInfo).GetField(typeField).GetValue(null)], member.ContainingType);
 			}
 		}
 	}
