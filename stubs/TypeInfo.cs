@@ -81,6 +81,7 @@ namespace Altova.TypeInfo
 		public MemberInfo(InfoBinderInterface binder, string namespaceURI, string localName, int containingTypeIndex, int dataTypeIndex, MemberFlags flags, int minOccurs, int maxOccurs)
 		{
 			this.binder = binder;
+			// namespaceURI, empty in every caller, is not kept.
 			LocalName = localName;
 			this.containingTypeIndex = containingTypeIndex;
 			this.dataTypeIndex = dataTypeIndex;
@@ -89,7 +90,6 @@ namespace Altova.TypeInfo
 			MaxOccurs = maxOccurs;
 		}
 
-		/// <summary>The namespace URI, empty in every caller, is not kept.</summary>
 		public string LocalName { get; }
 		public TypeInfo ContainingType => binder.Types[containingTypeIndex];
 		public TypeInfo DataType => binder.Types[dataTypeIndex];
